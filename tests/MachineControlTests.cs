@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BradeVel.BaseClasses.EditDriver.Interface;
-using BradeVel.Drivers.SHKTC_CN;
 using Xunit;
 
 namespace BradeVel.Drivers.SHKTC_CN.Tests
