@@ -68,10 +68,12 @@ namespace BradeVel.Drivers.SHKTC_CN
                 "11", "12", "13", "14", "15", "16", "17", "18", "19", "20", "21");
 
             // Text of three or more characters is always reverted to the last good value, whether
-            // saving or loading; shorter text is reverted only when saving and above 94.
+            // saving or loading; shorter text is reverted only when saving and empty, not a number
+            // or above 94.
             if (NUD_UNITNO.Text.Length < 3)
             {
-                if (System.UInt32.Parse(NUD_UNITNO.Text) < 0 || System.UInt32.Parse(NUD_UNITNO.Text) > 94)
+                uint uiUnitNo;
+                if (!System.UInt32.TryParse(NUD_UNITNO.Text, out uiUnitNo) || uiUnitNo > 94)
                 {
                     if (bSave == true)
                     {
@@ -97,7 +99,7 @@ namespace BradeVel.Drivers.SHKTC_CN
         {
             int iSeries = SERIES.SelectedIndex;
 
-            if (iSeries == 21)
+            if (iSeries == 20)
             {
                 NUD_SUBADDRESS.Enabled = true;
             }

@@ -74,7 +74,7 @@ namespace BradeVel.Drivers.SHKTC_CN.Tests
 		public void RejectedUnitNoFallsBackToLastAccepted()
 		{
 			MachineControl panel = Load("03", "42");
-			foreach (string strText in new[] { "120", "95" })
+			foreach (string strText in new[] { "120", "95", "", "-5" })
 			{
 				Enter(UnitNo(panel), strText);
 				panel.DoDataExchange(true);
@@ -89,15 +89,15 @@ namespace BradeVel.Drivers.SHKTC_CN.Tests
 		}
 
 		[Fact]
-		public void EveryListedSeriesDisablesSubAddress()
+		public void OnlyTheLastSeriesEnablesSubAddress()
 		{
 			MachineControl panel = new MachineControl();
 			Control subAddress = panel.Controls["NUD_SUBADDRESS"];
 			for (int i = 0; i < Series(panel).Items.Count; i++)
 			{
-				subAddress.Enabled = true;
+				subAddress.Enabled = !subAddress.Enabled;
 				Series(panel).SelectedIndex = i;
-				Assert.False(subAddress.Enabled, Series(panel).Items[i].ToString());
+				Assert.Equal(i == Series(panel).Items.Count - 1, subAddress.Enabled);
 			}
 		}
 
