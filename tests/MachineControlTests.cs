@@ -6,7 +6,7 @@ using Xunit;
 namespace BradeVel.Drivers.SHKTC_CN.Tests
 {
 	/// <summary>
-	/// The panel's jobs, driven as the host drives it: settings handed in, then DoDataExchange.
+	/// What the panel does, driven as the host drives it: settings handed in, then DoDataExchange.
 	/// </summary>
 	public class MachineControlTests
 	{
